@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class cubeController : MonoBehaviour
 {
+	public GameObject cubePrefab;
+	public GameObject cubeCurrent;
+	
 	public virtual void Start()
 	{
 		return;

@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class destructionController : MonoBehaviour
 {
+	public GameObject remains;
+	
 	public virtual void Start()
 	{
 		return;
